@@ -145,8 +145,8 @@ namespace Bralerio.Shared.Report.Crystal
                 // Invoking IsNameMatching ...
                 nameMatched = IsNameMatched(reportName, fieldDef); 
 
-                // Invoking IsObjectMatching ...
-                fieldTypeMatched = IsObjectTypeMatched(fieldType, fieldDef);
+                // Invoking IsFieldTypeMatched ...
+                fieldTypeMatched = IsFieldTypeMatched(fieldType, fieldDef);
 
                 // A criterion that is not given counts as matched, so with no criteria every entry
                 // is copied.
@@ -207,7 +207,7 @@ namespace Bralerio.Shared.Report.Crystal
         /// <param name="fieldType">field type enumeration of FieldType type.</param>
         /// <param name="fieldDefs">FieldDefinition object.</param>
         /// <returns>true or false.</returns>
-        private bool IsObjectTypeMatched(short fieldType, FieldDefinition fieldDef)
+        private bool IsFieldTypeMatched(short fieldType, FieldDefinition fieldDef)
         {
             // The field type arrives as a short widened from a byte, so only -1 skips this check.
             if (fieldType == DEFAULT_VALUE) // No filter is required. Returns true. 
