@@ -9,15 +9,15 @@ namespace Bralerio.Shared.Report.Crystal
 		/// <summary>
 		/// Zero is the default, so an unset field type counts as Parameter.
 		/// </summary>
-		Parameter               = (byte) 0,
-		Formula                 = (byte) 1, 
-		RecordSelectionFormula  = (byte) 2,
-		GroupSelectionFormula   = (byte) 3,
+		Parameter               = 0,
+		Formula                 = 1, 
+		RecordSelectionFormula  = 2,
+		GroupSelectionFormula   = 3,
         /// <summary>
         /// These values must stay below 256 because the enum is based on byte.
         /// </summary>
-        Text                    = (byte)4,
-        FieldHeading            = (byte)5 
+        Text                    = 4,
+        FieldHeading            = 5 
 	};
 
 }
